@@ -1,0 +1,9 @@
+namespace figuras
+{
+    class Circulo : Elipse
+    {
+        public Circulo(double raio) : base(raio, raio)
+        {
+        }
+    }
+}

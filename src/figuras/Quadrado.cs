@@ -1,0 +1,9 @@
+namespace figuras
+{
+    class Quadrado : Retangulo
+    {
+        public Quadrado(double lado) : base(lado, lado)
+        {
+        }
+    }
+}
