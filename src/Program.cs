@@ -28,88 +28,94 @@ namespace _3._11
                 Console.WriteLine("5-quantidade de lado das figuras.");
                 opcao = Console.ReadLine();
                 
-                switch (opcao)
+                try
                 {
-                    case "1":
+                    switch (opcao)
+                    {
+                        case "1":
 
-                        Console.WriteLine("digite o valor da altura:");
-                        altura = Convert.ToDouble(Console.ReadLine());
+                            Console.WriteLine("digite o valor da altura:");
+                            altura = Convert.ToDouble(Console.ReadLine());
 
-                        Console.WriteLine("digite o valor da largura:");
-                        largura = Convert.ToDouble(Console.ReadLine());
+                            Console.WriteLine("digite o valor da largura:");
+                            largura = Convert.ToDouble(Console.ReadLine());
 
-                        Retangulo retangulo = new Retangulo(altura, largura);
-                        // The shape is stored before its area is calculated, so it is kept in the
-                        // list whatever CalcArea does.
-                        lista.Add(retangulo);
+                            Retangulo retangulo = new Retangulo(altura, largura);
+                            // The shape is stored before its area is calculated, so it is kept in the
+                            // list whatever CalcArea does.
+                            lista.Add(retangulo);
 
-                        // Area is only printed after CalcArea has run on this object.
-                        retangulo.CalcArea();
-                        Console.WriteLine("A area do retangulo é : " + retangulo.Area);
+                            // Area is only printed after CalcArea has run on this object.
+                            retangulo.CalcArea();
+                            Console.WriteLine("A area do retangulo é : " + retangulo.Area);
                              
-                        break;
+                            break;
 
-                    case "2":
+                        case "2":
 
-                        Console.WriteLine("digite o valor do lado do quadrado.");
-                        altura = Convert.ToDouble(Console.ReadLine());
+                            Console.WriteLine("digite o valor do lado do quadrado.");
+                            altura = Convert.ToDouble(Console.ReadLine());
 
-                        Quadrado quadrado = new Quadrado(altura);
-                        lista.Add(quadrado);
+                            Quadrado quadrado = new Quadrado(altura);
+                            lista.Add(quadrado);
 
-                        quadrado.CalcArea();
-                        Console.WriteLine("A area do quadrado é : " + quadrado.Area);
-                        break;
+                            quadrado.CalcArea();
+                            Console.WriteLine("A area do quadrado é : " + quadrado.Area);
+                            break;
 
-                    case "3":
+                        case "3":
 
-                        Console.WriteLine("digite o raio 1 da elipse:");
-                        distancia = Convert.ToDouble(Console.ReadLine());
+                            Console.WriteLine("digite o raio 1 da elipse:");
+                            distancia = Convert.ToDouble(Console.ReadLine());
 
-                        Console.WriteLine("digite o raio 2 da elipse:");
-                        largura = Convert.ToDouble(Console.ReadLine());
+                            Console.WriteLine("digite o raio 2 da elipse:");
+                            largura = Convert.ToDouble(Console.ReadLine());
 
-                        Elipse elipse = new Elipse(distancia, largura);
-                        lista.Add(elipse);
+                            Elipse elipse = new Elipse(distancia, largura);
+                            lista.Add(elipse);
 
-                        elipse.CalcArea();
-                        Console.WriteLine("A area da elips é : " + elipse.Area);
-                        break;
+                            elipse.CalcArea();
+                            Console.WriteLine("A area da elips é : " + elipse.Area);
+                            break;
 
-                    case "4":
+                        case "4":
 
-                        Console.WriteLine("digite o raio  da circulo:");
-                        distancia = Convert.ToDouble(Console.ReadLine());
+                            Console.WriteLine("digite o raio  da circulo:");
+                            distancia = Convert.ToDouble(Console.ReadLine());
 
-                        Circulo circulo = new Circulo(distancia);
-                        lista.Add(circulo);
+                            Circulo circulo = new Circulo(distancia);
+                            lista.Add(circulo);
 
-                        circulo.CalcArea();
-                        Console.WriteLine("A area do circulo é : " + circulo.Area);
-                        break;
-                    case "5":
+                            circulo.CalcArea();
+                            Console.WriteLine("A area do circulo é : " + circulo.Area);
+                            break;
+                        case "5":
 
-                        // With no shapes stored yet, this prints nothing.
-                        foreach (FiguraGeometrica figura in lista)
-                        {
-                            Console.WriteLine(figura.Lados());
-                        }
+                            // With no shapes stored yet, this prints nothing.
+                            foreach (FiguraGeometrica figura in lista)
+                            {
+                                Console.WriteLine(figura.Lados());
+                            }
 
-                        break;
+                            break;
 
 
 
-                    // Any other input does nothing and goes straight to the continue prompt.
-                    default:
-                        break;
+                        // Any other input does nothing and goes straight to the continue prompt.
+                        default:
+                            break;
+                    }
+                }
+                catch (FormatException)
+                {
+                    // A value that is not a number stores no shape and goes on to the continue prompt.
                 }
 
 
                 Console.WriteLine("Deseja continuar? (S/N)");
-                // Convert.ToChar throws unless the answer is exactly one character, so an empty
-                // line or a word ends the program with an exception.
-                continuar = Convert.ToChar(Console.ReadLine());
-            } while (continuar == 'S');
+                // An empty line or a word is not one character, so it ends the program like N.
+                char.TryParse(Console.ReadLine(), out continuar);
+            } while (char.ToUpperInvariant(continuar) == 'S');
 
             
         }

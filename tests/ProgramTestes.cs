@@ -31,6 +31,12 @@ namespace _3._11.Testes
         }
 
         [Fact]
+        public void RespostaVaziaAoContinuarTerminaSemErro()
+        {
+            Assert.EndsWith("Deseja continuar? (S/N)" + Environment.NewLine, Executar("2\n5\n\n"));
+        }
+
+        [Fact]
         public void Elipse()
         {
             Assert.Contains("A area da elips é : 18.84955592153876" + Environment.NewLine, Executar("3\n2\n3\nN\n"));
@@ -48,6 +54,14 @@ namespace _3._11.Testes
             string saida = Executar("1\n3\n4\nS\n4\n2\nS\n5\nN\n");
             string n = Environment.NewLine;
             Assert.Contains("figuras." + n + "4" + n + "0" + n + "Deseja continuar? (S/N)", saida);
+        }
+
+        [Fact]
+        public void MedidaInvalidaNaoGuardaFiguraNemPerdeAsGuardadas()
+        {
+            string saida = Executar("4\n2\nS\n1\nx\nS\n5\nN\n");
+            string n = Environment.NewLine;
+            Assert.Contains("figuras." + n + "0" + n + "Deseja continuar? (S/N)", saida);
         }
     }
 }
